@@ -8,10 +8,11 @@ namespace GeometriaClient
         {
             // Proxy creation, which reads the endpoint from configuration, and every remote call
             // can throw; the first failure skips all later shapes.
+            ServizioWCF.ServizioGeometriaClient proxy = null;
             try
             {
                 // Creiamo il proxy
-                ServizioWCF.ServizioGeometriaClient proxy =
+                proxy =
                     new ServizioWCF.ServizioGeometriaClient();
 
                 // Calcoliamo le misure del triangolo di lati 3, 4, 5
@@ -38,9 +39,12 @@ namespace GeometriaClient
                 m = proxy.Esagono(3);
                 Console.WriteLine("Perimetro: {0,10:N2}", m.Perimetro);
                 Console.WriteLine("     Area: {0,10:N2}", m.Area);
+                proxy.Close();
             }
             catch (Exception e)
             {
+                // A failed channel can't be closed: it is aborted.
+                if (proxy != null) proxy.Abort();
                 // Only the message goes out, on the error stream.
                 Console.Error.WriteLine("Errore: {0}", e.Message);
             }
